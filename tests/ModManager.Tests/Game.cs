@@ -101,7 +101,13 @@ public sealed class Game : IDisposable
         Do(() => { if (control is Button button) button.PerformClick(); else Raise(control, "OnClick"); }, steps);
     }
 
-    public static void Raise(Control control, string handler) => control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { typeof(EventArgs) }, null).Invoke(control, new object[] { EventArgs.Empty });
+    // Raises a control's event as the control itself does
+    public static void Raise(Control control, string handler, EventArgs args = null)
+    {
+        args = args ?? EventArgs.Empty;
+        try { control.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance, null, new[] { args.GetType() }, null).Invoke(control, new object[] { args }); }
+        catch (TargetInvocationException e) { throw e.InnerException; }
+    }
 
     public string[] Items(string list) => Get<ListBox>(list).Items.Cast<string>().OrderBy(s => s).ToArray();
 
