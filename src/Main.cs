@@ -497,7 +497,7 @@ namespace GTA_IV_Mod_Manager
                     string FileName = Path.GetFileName(FilePath);
 
                     // Now copy only the dll in the folder we selected to the scripts folder. and not the whole directory
-                    if (FilePath != ScriptsFolder + FileName)
+                    if (FilePath.Replace('/', '\\') != (ScriptsFolder + FileName).Replace('/', '\\'))
                     {
                         File.Copy(FilePath, ScriptsFolder + FileName);
                         GetFiles();
