@@ -36,13 +36,14 @@ public sealed class Game : IDisposable
     }
 
     // Creates these files below the game folder
-    public void Put(params string[] files)
+    public Game Put(params string[] files)
     {
         foreach (var name in files)
         {
             Directory.CreateDirectory(Path.GetDirectoryName(Folder + name));
             File.WriteAllText(Folder + name, name);
         }
+        return this;
     }
 
     // Starts the program, answering its windows with these steps in turn
@@ -71,11 +72,11 @@ public sealed class Game : IDisposable
 
     public static Action<Form> Press(string button) => f => All(f).OfType<Button>().First(b => b.Text == button).PerformClick();
 
-    // The folder dialog: selects the folder in its tree, then OK
+    // The folder dialog: picks the folder in its tree, then OK
     public static Action<Form> Choose(string folder) => f =>
     {
         var tree = All(f).First(c => c.GetType().Name == "FolderBrowserTreeView");
-        tree.GetType().GetProperty("SelectedPath").SetValue(tree, folder);
+        ((FolderBrowserDialog)tree.GetType().GetField("parentDialog", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(tree)).SelectedPath = folder;
         Press("OK")(f);
     };
 

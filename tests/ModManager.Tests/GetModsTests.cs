@@ -23,7 +23,8 @@ public sealed class ModListServer : IDisposable
         free.Stop();
         var root = AppDomain.CurrentDomain.BaseDirectory;
         while (!Directory.Exists(Path.Combine(root, "stubs"))) root = Path.GetDirectoryName(root);
-        server = Process.Start(new ProcessStartInfo("python3", "stubs/modlist/server.py " + port) { WorkingDirectory = root, UseShellExecute = false });
+        server = Process.Start(new ProcessStartInfo("python3", "stubs/modlist/server.py " + port) { WorkingDirectory = root, UseShellExecute = false, RedirectStandardError = true });
+        server.BeginErrorReadLine();
         Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
         for (var tries = 0; ; tries++)
         {
