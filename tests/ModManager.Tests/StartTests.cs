@@ -18,10 +18,7 @@ public class StartTests
             Assert.Equal(new[] { "Traffic.net.dll" }, g.Items("ModManager_InstalledMods_InstalledModsList"));
         }
     }
-}
 
-public class FolderChoiceTests
-{
     [Fact]
     public void NoChoosesAFolderAndSavesIt()
     {
@@ -45,7 +42,10 @@ public class FolderChoiceTests
             Assert.True(Directory.Exists(g.Folder + "scripts"));
         }
     }
+}
 
+public class HeaderTests
+{
     [Theory]
     [InlineData("GTAIV.exe", "DisplayGTAType")]
     [InlineData("EFLC.exe", "DisplayGTAType2")]
@@ -67,6 +67,28 @@ public class FolderChoiceTests
         {
             g.Click("DisplayGTAType3", Press("OK"));
             Assert.StartsWith("The program could not find GTAIV.exe or EFLC.exe in your selected folder.", g.Messages.Last());
+        }
+    }
+
+    [Fact]
+    public void AddYourModShowsTheGetModsTab()
+    {
+        using (var g = new Game("GTAIV.exe").Start(Press("Yes"), Press("Yes"), Press("OK")))
+        {
+            g.Click("ModManager_GetMods_AddYourMod", Press("OK"));
+            Assert.Equal("GetMods", g.Get<TabControl>("tabControl1").SelectedTab.Name);
+            Assert.Equal("Please check this feature in a couple of days. Still working on it!", g.Messages.Last());
+        }
+    }
+
+    [Fact]
+    public void MySiteShowsItsMessageThenHandsTheSiteToTheSystem()
+    {
+        using (var g = new Game("GTAIV.exe").Start(Press("Yes"), Press("Yes"), Press("OK")))
+        {
+            // Mono can't open a URL: Process.Start throws
+            Assert.Throws<System.ComponentModel.Win32Exception>(() => g.Click("MySiteButton", Press("OK")));
+            Assert.StartsWith("Website is not done yet", g.Messages.Last());
         }
     }
 }
