@@ -20,23 +20,19 @@ public class CommandlineTests
             g.Get<NumericUpDown>("ModManager_Commandline_DetailQuality").Value = 40;
             g.Get<NumericUpDown>("ModManager_Commandline_ScreenWidth").Value = 1024;
             g.Get<NumericUpDown>("ModManager_Commandline_ScreenHeight").Value = 768;
-            foreach (var box in new[] { "DisableVsync", "NoGraphicsLimit", "Windowed", "LowQualityAudio", "DontPrecacheMemory", "NoMemoryRestrictions" })
+            void Check(bool on, params string[] boxes)
             {
-                g.Get<CheckBox>("ModManager_Commandline_" + box).Checked = true;
+                foreach (var box in boxes) g.Get<CheckBox>("ModManager_Commandline_" + box).Checked = on;
             }
+            var first = new[] { "DisableVsync", "NoGraphicsLimit", "Windowed", "LowQualityAudio", "DontPrecacheMemory", "NoMemoryRestrictions" };
+            Check(true, first);
             g.Click("ModManager_Commandline_RewriteData", Press("OK"));
             Assert.Equal("Rewrote the commandline.", g.Messages[1]);
             Assert.Equal(new[] { "-renderquality 3", "-shadowdensity 8", "-texturequality 1", "-viewdistance 50", "-detailquality 40", "-novblank", "-norestrictions", "-windowed", "-width 1024", "-height 768", "-minspecaudio", "-noprecache", "-nomemrestrict" },
                 File.ReadAllLines(g.Folder + "commandline.txt"));
 
-            foreach (var box in new[] { "DisableVsync", "NoGraphicsLimit", "Windowed", "LowQualityAudio", "DontPrecacheMemory", "NoMemoryRestrictions" })
-            {
-                g.Get<CheckBox>("ModManager_Commandline_" + box).Checked = false;
-            }
-            foreach (var box in new[] { "LimitGraphics", "Fullscreen", "HighQualityAudio" })
-            {
-                g.Get<CheckBox>("ModManager_Commandline_" + box).Checked = true;
-            }
+            Check(false, first);
+            Check(true, "LimitGraphics", "Fullscreen", "HighQualityAudio");
             g.Click("ModManager_Commandline_RewriteData", Press("OK"));
             Assert.Equal(new[] { "-safemode", "-fullscreen", "-width 1024", "-height 768", "-fullspecaudio" }, File.ReadAllLines(g.Folder + "commandline.txt").Skip(5));
         }
