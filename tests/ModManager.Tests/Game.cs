@@ -54,7 +54,7 @@ public sealed class Game : IDisposable
         return this;
     }
 
-    public void Do(Action action, params Action<Form>[] steps)
+    void Do(Action action, params Action<Form>[] steps)
     {
         foreach (var step in steps) answers.Enqueue(step);
         action();
