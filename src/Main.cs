@@ -100,6 +100,8 @@ namespace GTA_IV_Mod_Manager
                 StreamReader sr = new StreamReader(PathToLocal + "ModManagerGamePath.txt");
                 //Read the first line of text
                 MainFolder = sr.ReadLine();
+                //Close the file
+                sr.Close();
 
                 // Select the path of the scripts folder and the path of the disabledscripts folder
                 ScriptsFolder = MainFolder + "scripts\\";
@@ -713,7 +715,7 @@ namespace GTA_IV_Mod_Manager
                 WebClient firstClient = new WebClient();
                 firstClient.DownloadFileCompleted += new AsyncCompletedEventHandler(Completed);
                 firstClient.DownloadProgressChanged += new DownloadProgressChangedEventHandler(ProgressChanged);
-                firstClient.DownloadFileAsync(new System.Uri(LinkToZip), Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\ModManagerData\\" + ModManager_GetMods_ModList.SelectedItem + ".zip");
+                firstClient.DownloadFileAsync(new System.Uri(LinkToZip), Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\ModManagerData\\" + ModManager_GetMods_ModList.SelectedItem + ".zip", ChoosenString);
             }
             catch (Exception ex)
             {
@@ -735,10 +737,18 @@ namespace GTA_IV_Mod_Manager
                 // Make progressbar invisible again
                 ModManager_GetMods_DownloadProgressBar.Visible = false;
 
+                // Stop if the download failed
+                if (e.Error != null)
+                {
+                    MessageBox.Show(e.Error + Environment.NewLine + Environment.NewLine + "Something went wrong, please screenshot this and send it to the developer (developer@modlist.example)");
+                    return;
+                }
+
                 // Show message that the file was downloaded and will be extracted.
                 MessageBox.Show("File is downloaded, now we will install the mod.");
 
-                string ChoosenString = ModManager_GetMods_ModList.SelectedItem.ToString();
+                // The mod that was chosen when the download started
+                string ChoosenString = e.UserState.ToString();
                 string ForXML = ChoosenString.Replace(" ", "_");
 
                 XmlDocument XMLDoc = new XmlDocument();
@@ -760,12 +770,12 @@ namespace GTA_IV_Mod_Manager
                 if (IsAsi == false)
                 {
                     // Extract to specified path
-                    ZipFile.ExtractToDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\ModManagerData\\" + ModManager_GetMods_ModList.SelectedItem + ".zip", ScriptsFolder);
+                    ZipFile.ExtractToDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\ModManagerData\\" + ChoosenString + ".zip", ScriptsFolder);
                 }
                 else
                 {
                     // Extract to the main GTA folder
-                    ZipFile.ExtractToDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\ModManagerData\\" + ModManager_GetMods_ModList.SelectedItem + ".zip", MainFolder);
+                    ZipFile.ExtractToDirectory(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\ModManagerData\\" + ChoosenString + ".zip", MainFolder);
                 }
 
                 // Message that the mod installation has been finished
@@ -832,18 +842,25 @@ namespace GTA_IV_Mod_Manager
 
         private void ModManager_GetMods_GTA4ModsWebsiteLink_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
-            // Create the file object
-            XmlDocument XMLDoc = new XmlDocument();
-            XMLDoc.XmlResolver = null;
+            try
+            {
+                // Create the file object
+                XmlDocument XMLDoc = new XmlDocument();
+                XMLDoc.XmlResolver = null;
 
-            // Load the file
-            XMLDoc.Load("http://modlist.example/modmanager/ModManagerList.xml");
+                // Load the file
+                XMLDoc.Load("http://modlist.example/modmanager/ModManagerList.xml");
 
-            string ChoosenString = ModManager_GetMods_ModList.SelectedItem.ToString();
-            string ForXML = ChoosenString.Replace(" ", "_");
+                string ChoosenString = ModManager_GetMods_ModList.SelectedItem.ToString();
+                string ForXML = ChoosenString.Replace(" ", "_");
 
-            // Open the page of the mod
-            Process.Start(XMLDoc.SelectSingleNode("Mods/" + ForXML + "/gta4modslink").InnerText);
+                // Open the page of the mod
+                Process.Start(XMLDoc.SelectSingleNode("Mods/" + ForXML + "/gta4modslink").InnerText);
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex + Environment.NewLine + Environment.NewLine + "Something went wrong, please screenshot this and send it to the developer (developer@modlist.example)");
+            }
         }
 
         private void UpdateList()

@@ -1,5 +1,4 @@
 using System;
-using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
 using System.IO;
@@ -97,6 +96,19 @@ public class GetModsTests : IClassFixture<ModListServer>
     }
 
     [Fact]
+    public void DownloadInstallsTheModChosenWhenItStarted()
+    {
+        using (var g = Updated())
+        {
+            g.Click("ModManager_GetMods_DownloadMod", Press("OK"), Press("OK"));
+            g.Get<ListBox>("ModManager_GetMods_ModList").SelectedItem = "Speedometer";
+            Assert.True(g.Wait(() => g.Messages.Count == 4));
+            Assert.Equal("Mod installed succesfully. Enjoy your mod!", g.Messages.Last());
+            Assert.Equal(new[] { "BetterTraffic.net.dll" }, g.Items("ModManager_InstalledMods_InstalledModsList"));
+        }
+    }
+
+    [Fact]
     public void DownloadPutsAnAsiModInTheGameFolder()
     {
         using (var g = Updated())
@@ -112,11 +124,16 @@ public class GetModsTests : IClassFixture<ModListServer>
     [Fact]
     public void TheLinkHandsTheModsPageToTheSystem()
     {
-        using (var g = Updated())
+        using (var g = new Game("GTAIV.exe", "ScriptHook.dll", "ScriptHookDotNet.asi").Start(Press("Yes")))
         {
-            // Mono can't open a URL (Win32Exception); a missing gta4modslink would end in another exception
             var link = g.Get<LinkLabel>("ModManager_GetMods_GTA4ModsWebsiteLink");
-            Assert.Throws<Win32Exception>(() => Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0])));
+            Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+            Assert.StartsWith("System.NullReferenceException", g.Messages.Last());
+
+            // Mono can't open a URL (Win32Exception); a missing gta4modslink would end in another exception
+            g.Click("ModManager_GetMods_UpdateList", Press("OK"));
+            Raise(link, "OnLinkClicked", new LinkLabelLinkClickedEventArgs(link.Links[0]));
+            Assert.StartsWith("System.ComponentModel.Win32Exception", g.Messages.Last());
         }
     }
 }
