@@ -29,7 +29,7 @@ namespace GTA_IV_Mod_Manager
             this.ModManager_Label2 = new System.Windows.Forms.Label();
             this.ModManager_Label1 = new System.Windows.Forms.Label();
             this.Commandline = new System.Windows.Forms.TabPage();
-            this.ModManager_GetMods_Explenation = new System.Windows.Forms.TextBox();
+            this.ModManager_Commandline_Explenation = new System.Windows.Forms.TextBox();
             this.label3 = new System.Windows.Forms.Label();
             this.groupBox2 = new System.Windows.Forms.GroupBox();
             this.ModManager_Commandline_NoMemoryRestrictions = new System.Windows.Forms.CheckBox();
@@ -189,7 +189,7 @@ namespace GTA_IV_Mod_Manager
             this.ModManager_Label1.TabIndex = 10;
             this.ModManager_Label1.Text = "Installed mods";
 
-            this.Commandline.Controls.Add(this.ModManager_GetMods_Explenation);
+            this.Commandline.Controls.Add(this.ModManager_Commandline_Explenation);
             this.Commandline.Controls.Add(this.label3);
             this.Commandline.Controls.Add(this.groupBox2);
             this.Commandline.Controls.Add(this.ModManager_Commandline_RewriteData);
@@ -202,11 +202,11 @@ namespace GTA_IV_Mod_Manager
             this.Commandline.Text = "Commandline editor";
             this.Commandline.UseVisualStyleBackColor = true;
 
-            this.ModManager_GetMods_Explenation.Location = new System.Drawing.Point(7, 261);
-            this.ModManager_GetMods_Explenation.Name = "ModManager_GetMods_Explenation";
-            this.ModManager_GetMods_Explenation.ReadOnly = true;
-            this.ModManager_GetMods_Explenation.Size = new System.Drawing.Size(573, 20);
-            this.ModManager_GetMods_Explenation.TabIndex = 20;
+            this.ModManager_Commandline_Explenation.Location = new System.Drawing.Point(7, 261);
+            this.ModManager_Commandline_Explenation.Name = "ModManager_Commandline_Explenation";
+            this.ModManager_Commandline_Explenation.ReadOnly = true;
+            this.ModManager_Commandline_Explenation.Size = new System.Drawing.Size(573, 20);
+            this.ModManager_Commandline_Explenation.TabIndex = 20;
 
             this.label3.AutoSize = true;
             this.label3.Location = new System.Drawing.Point(4, 244);
@@ -706,7 +706,7 @@ namespace GTA_IV_Mod_Manager
         private System.Windows.Forms.PictureBox ModManager_GetMods_PictureBox;
         private System.Windows.Forms.TextBox ModManager_GetMods_Version;
         private System.Windows.Forms.Label label3;
-        private System.Windows.Forms.TextBox ModManager_GetMods_Explenation;
+        private System.Windows.Forms.TextBox ModManager_Commandline_Explenation;
         private System.Windows.Forms.Button MySiteButton;
         private System.Windows.Forms.Label DisplayGTAType3;
     }

@@ -603,82 +603,82 @@ namespace GTA_IV_Mod_Manager
         #region Commandline tooltips
         private void Commandline_Graphics_RenderQuality_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[0];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[0];
         }
 
         private void Commandline_Graphics_ShadowDensity_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[1];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[1];
         }
 
         private void Commandline_Graphics_TextureQuality_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[2];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[2];
         }
 
         private void Commandline_Graphics_ViewDistance_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[3];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[3];
         }
 
         private void Commandline_Graphics_DetailQuality_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[4];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[4];
         }
 
         private void ModManager_Commandline_DisableVsync_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[5];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[5];
         }
 
         private void ModManager_Commandline_NoGraphicsLimit_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[6];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[6];
         }
 
         private void ModManager_Commandline_LimitGraphics_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[9];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[9];
         }
 
         private void ModManager_Commandline_Fullscreen_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[10];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[10];
         }
 
         private void ModManager_Commandline_Windowed_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[11];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[11];
         }
 
         private void Commandline_Graphics_ScreenWidth_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[7];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[7];
         }
 
         private void Commandline_Graphics_ScreenHeight_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[8];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[8];
         }
 
         private void ModManager_Commandline_HighQualityAudio_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[12];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[12];
         }
 
         private void ModManager_Commandline_LowQualityAudio_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[13];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[13];
         }
 
         private void ModManager_Commandline_DontPrecacheMemory_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[14];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[14];
         }
 
         private void ModManager_Commandline_NoMemoryRestrictions_MouseHover(object sender, EventArgs e)
         {
-            ModManager_GetMods_Explenation.Text = ExplenationStrings[15];
+            ModManager_Commandline_Explenation.Text = ExplenationStrings[15];
         }
         #endregion
         #endregion

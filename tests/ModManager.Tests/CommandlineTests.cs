@@ -83,7 +83,7 @@ public class CommandlineTests
             foreach (var (control, text) in explanations)
             {
                 Raise(g.Get<Control>(control), "OnMouseHover");
-                Assert.Equal(text, g.Get<TextBox>("ModManager_GetMods_Explenation").Text);
+                Assert.Equal(text, g.Get<TextBox>("ModManager_Commandline_Explenation").Text);
             }
         }
     }
